@@ -1077,10 +1077,10 @@ namespace Com.Belledex.Architect
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView.NetworkStatus']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/belledex/architect/ArchitectView$NetworkStatus;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
-				const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lcom/belledex/architect/ArchitectView$NetworkStatus;";
 			
 				// The name is copied to a Java string for this call only and freed in the finally
 				// block, even when valueOf throws.
@@ -1427,12 +1427,12 @@ namespace Com.Belledex.Architect
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView.ViewState']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/belledex/architect/ArchitectView$ViewState;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
 				// The name must match a lower-case constant exactly. Any other string makes Java's
 				// valueOf throw IllegalArgumentException.
-				const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lcom/belledex/architect/ArchitectView$ViewState;";
 			
 				IntPtr native_name = JNIEnv.NewString (name);
 				try {

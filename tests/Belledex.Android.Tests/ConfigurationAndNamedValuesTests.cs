@@ -1,0 +1,53 @@
+using System.Linq;
+using Com.Belledex.Architect;
+using Com.Belledex.Common.Camera;
+using Com.Belledex.Common.Camera.Internal;
+using Com.Belledex.Common.Util.Internal;
+using Xunit;
+
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+namespace Belledex.Android.Tests
+{
+	public class ConfigurationAndNamedValuesTests
+	{
+		[Fact]
+		public void StartupConfigurationRoundTrip ()
+		{
+			var config = new ArchitectStartupConfiguration ();
+			config.ArFeatures = ArchitectStartupConfiguration.Features.Geo | ArchitectStartupConfiguration.Features.ObjectTracking;
+
+			Assert.Equal (9, config.ArFeatures);
+			Assert.Equal (ArchitectStartupConfiguration.OriginDefault, config.DefaultOrigin);
+			Assert.True (config.IsValidOrigin);
+		}
+
+		[Fact]
+		public void NamedValuesComeFromTheJavaEnums ()
+		{
+			Assert.Equal ("onResume", ArchitectView.ViewState.OnResume.ToString ());
+			Assert.Equal (new [] { "NONE", "MOBILE", "WIFI" }, ArchitectView.NetworkStatus.Values ().Select (v => v.ToString ()));
+			Assert.Same (ArchitectView.ViewState.OnPause, ArchitectView.ViewState.ValueOf ("onPause"));
+			Assert.Same (CameraSettings.CameraResolution.HD1280x720, CameraSettings.CameraResolution.ValueOf ("HD_1280x720"));
+
+			var unknown = Assert.ThrowsAny<Java.Lang.Throwable> (() => CameraSettings.TorchMode.ValueOf ("On"));
+			Assert.Contains ("IllegalArgumentException", unknown.Message);
+		}
+
+		[Fact]
+		public void ValueTypesAndExceptionsAreBuiltOnTheJavaSide ()
+		{
+			var size = new Size (640, 480);
+			Assert.Equal ((640, 480), (size.Width, size.Height));
+
+			var cause = new ArchitectView.LibraryLoadFailedException ("no libarchitect.so");
+			var wrapped = new ArchitectView.MissingFeatureException (cause);
+			Assert.Contains ("no libarchitect.so", wrapped.Message);
+			Assert.Contains ("plain message", new ArchitectView.CamNotAccessibleException ("plain message").Message);
+
+			Assert.NotNull (new AndroidCamera ("0", CameraSettings.CameraPosition.Back, CameraSettings.CameraResolution.Auto));
+			Assert.NotNull (new AndroidCamera ("1", CameraSettings.CameraPosition.Front, CameraSettings.CameraResolution.SD640x480, true, CameraSettings.Camera2SupportLevel.Full));
+			Assert.NotNull (new BrowserActivity ());
+		}
+	}
+}
