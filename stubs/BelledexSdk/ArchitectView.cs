@@ -1,9 +1,172 @@
-// Plain stand-in for the SDK's Java half: the AR view, its exceptions and its named states.
+// Plain stand-in for the SDK's Java half: the AR view. An AR world is a page whose inline scripts run in
+// a Jint engine; the camera picture and the rendered world are blank placeholder pixels.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using Jint;
+using Jint.Native;
+using Jint.Native.Function;
+using Jint.Runtime;
+using com.belledex.common.util;
+using com.belledex.common.util.@internal;
+
 namespace com.belledex.architect
 {
+	public interface ArchitectJavaScriptInterfaceListener
+	{
+		void onJSONObjectReceived (org.json.JSONObject jsonObject);
+	}
+
 	public class ArchitectView : android.widget.FrameLayout
 	{
+		// android.webkit.WebViewClient's error codes.
+		const int ERROR_UNKNOWN = -1;
+		const int ERROR_FILE_NOT_FOUND = -14;
+		const int CAMERA_FEATURES = ArchitectStartupConfiguration.Features.ImageTracking | ArchitectStartupConfiguration.Features.InstantTracking | ArchitectStartupConfiguration.Features.ObjectTracking;
+
+		ViewState state = ViewState.undefined;
+		readonly java.util.HashSet javaScriptInterfaceListeners = new java.util.HashSet ();
+		readonly List<ArchitectWorldLoadedListener> worldLoadedListeners = new List<ArchitectWorldLoadedListener> ();
+		Engine world;
+		float cullingDistance = 50000;
+
 		public ArchitectView (android.content.Context context) : base (context) {}
+		public ArchitectView (android.content.Context context, android.util.AttributeSet attrs) : base (context) {}
+		public ArchitectView (android.content.Context context, android.util.AttributeSet attrs, int defStyle) : base (context) {}
+
+		public ViewState getViewState () => state;
+
+		public void onCreate (ArchitectStartupConfiguration config)
+		{
+			int missing = config.getFeatures () & ~global::Android.Device.ArFeatures;
+			if (missing != 0)
+				InitFailed (new MissingFeatureException ("Features not supported by this device: " + ArchitectStartupConfiguration.Features.Names (missing)));
+			if ((config.getFeatures () & CAMERA_FEATURES) != 0 && !global::Android.Device.CameraAvailable)
+				InitFailed (new CamNotAccessibleException ("The camera could not be opened"));
+			state = ViewState.constructed;
+		}
+
+		void InitFailed (ArchitectInitializeException e)
+		{
+			state = ViewState.initFailed;
+			throw new java.lang.Thrown (e);
+		}
+
+		public void onPostCreate () => state = ViewState.onPostCreate;
+		public void onResume () => state = ViewState.onResume;
+		public void onPause () => state = ViewState.onPause;
+		public void onLowMemory () {}
+
+		public void onDestroy ()
+		{
+			state = ViewState.onDestroy;
+			world = null;
+		}
+
+		public void registerWorldLoadedListener (ArchitectWorldLoadedListener listener) => worldLoadedListeners.Add (listener);
+
+		// A file path or a file:// URL; the page's inline scripts run in a new world.
+		public void load (string url)
+		{
+			world = null;
+			var path = url.StartsWith ("file://") ? new Uri (url).LocalPath : url;
+			if (!File.Exists (path)) {
+				worldLoadedListeners.ForEach (l => l.worldLoadFailed (ERROR_FILE_NOT_FOUND, "File not found: " + path, url));
+				return;
+			}
+			var engine = new Engine ();
+			engine.SetValue ("__sendJSONObject", new Action<string> (SendJSONObject));
+			try {
+				engine.Execute ("var ArchitectJavaScriptInterface = { sendJSONObject: function (o) { __sendJSONObject (JSON.stringify (o)); } };");
+				foreach (Match script in Regex.Matches (File.ReadAllText (path), @"<script(?![^>]*\bsrc\s*=)[^>]*>(.*?)</script>", RegexOptions.Singleline | RegexOptions.IgnoreCase))
+					engine.Execute (script.Groups [1].Value);
+			} catch (JavaScriptException e) {
+				worldLoadedListeners.ForEach (l => l.worldLoadFailed (ERROR_UNKNOWN, e.Message, url));
+				return;
+			}
+			world = engine;
+			worldLoadedListeners.ForEach (l => l.worldWasLoaded (url));
+		}
+
+		// Like a WebView's, a script error stays in the world.
+		public void callJavascript (string js)
+		{
+			try {
+				world?.Execute (js);
+			} catch (JavaScriptException) {
+			}
+		}
+
+		void CallWorld (string function, params object[] args)
+		{
+			try {
+				if (world?.GetValue (function) is Function)
+					world.Invoke (function, args);
+			} catch (JavaScriptException) {
+			}
+		}
+
+		void SendJSONObject (string json)
+		{
+			var jsonObject = new org.json.JSONObject (json);
+			foreach (ArchitectJavaScriptInterfaceListener listener in javaScriptInterfaceListeners.toArray ())
+				listener.onJSONObjectReceived (jsonObject);
+		}
+
+		public void addArchitectJavaScriptInterfaceListener (ArchitectJavaScriptInterfaceListener listener) => javaScriptInterfaceListeners.add (listener);
+		public void removeArchitectJavaScriptInterfaceListener (ArchitectJavaScriptInterfaceListener listener) => javaScriptInterfaceListeners.remove (listener);
+		public java.util.Set getArchitectJavaScriptInterfaceListenerSet () => javaScriptInterfaceListeners;
+
+		android.graphics.Bitmap Capture () => android.graphics.Bitmap.createBitmap (getWidth (), getHeight ());
+
+		public void captureScreen (int captureMode, CaptureScreenCallback callback) => callback.onScreenCaptured (Capture ());
+
+		public void captureScreen (int captureMode, java.io.FileOutputStream fOut)
+		{
+			Capture ().compress (android.graphics.Bitmap.CompressFormat.PNG, 100, fOut);
+			fOut.flush ();
+		}
+
+		public void setLocation (double lat, double lon, double accuracy) => CallWorld ("onLocationChanged", lat, lon, JsValue.Undefined, accuracy);
+		public void setLocation (double lat, double lon, double alt, float accuracy) => CallWorld ("onLocationChanged", lat, lon, alt, accuracy);
+
+		public float getCullingDistance () => cullingDistance;
+		public void setCullingDistance (float distance) => cullingDistance = distance;
+
+		public static string getCacheDirectoryAbsoluteFilePath (android.content.Context context) =>
+			Directory.CreateDirectory (Path.Combine (context.getCacheDir (), "belledex")).FullName;
+
+		public void clearCache ()
+		{
+			var cache = new DirectoryInfo (getCacheDirectoryAbsoluteFilePath (context));
+			foreach (var file in cache.GetFiles ())
+				file.Delete ();
+			foreach (var folder in cache.GetDirectories ())
+				folder.Delete (true);
+		}
+
+		public static void deleteRootCacheDirectory (android.content.Context context)
+		{
+			var cache = Path.Combine (context.getCacheDir (), "belledex");
+			if (Directory.Exists (cache))
+				Directory.Delete (cache, true);
+		}
+
+		public static string getSDKVersion () => SDKBuildInformationInternal.Version;
+		public static SDKBuildInformation getSDKBuildInformation () => new SDKBuildInformationInternal ();
+		public static string getBuildProperty (string name) => new SDKBuildInformationInternal ().Properties ().GetValueOrDefault (name);
+
+		public interface ArchitectWorldLoadedListener
+		{
+			void worldWasLoaded (string url);
+			void worldLoadFailed (int errorCode, string description, string failingUrl);
+		}
+
+		public interface CaptureScreenCallback
+		{
+			void onScreenCaptured (android.graphics.Bitmap screenCapture);
+		}
 
 		public abstract class ArchitectInitializeException : java.lang.RuntimeException
 		{

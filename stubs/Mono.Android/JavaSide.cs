@@ -1,10 +1,16 @@
 // Stand-in for the Java platform classes behind the bindings: the Java-side java.lang, java.util, java.io
 // and android classes of the in-process Java VM. Plain: they hold what they are given and answer from it.
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Nodes;
 using Android.Runtime;
 
 namespace java.lang
@@ -137,7 +143,13 @@ namespace mono.android.runtime
 
 namespace android.content
 {
-	public abstract class Context : java.lang.Object {}
+	// Each context has its own data folder.
+	public abstract class Context : java.lang.Object
+	{
+		readonly string dataDir = Path.Combine (Path.GetTempPath (), "android-context-" + Guid.NewGuid ().ToString ("N"));
+
+		public string getCacheDir () => Path.Combine (dataDir, "cache");
+	}
 
 	public class Intent : java.lang.Object {}
 
@@ -159,13 +171,18 @@ namespace android.util
 
 namespace android.view
 {
+	// A view fills the device's screen.
 	public class View : java.lang.Object
 	{
 		protected android.content.Context context;
+		readonly int width = global::Android.Device.ScreenWidth;
+		readonly int height = global::Android.Device.ScreenHeight;
 
 		public View (android.content.Context context) { this.context = context; }
 
 		public android.content.Context getContext () => context;
+		public int getWidth () => width;
+		public int getHeight () => height;
 	}
 }
 
@@ -174,5 +191,97 @@ namespace android.widget
 	public class FrameLayout : android.view.View
 	{
 		public FrameLayout (android.content.Context context) : base (context) {}
+	}
+}
+
+namespace android.graphics
+{
+	// Blank placeholder pixels (transparent black, RGBA).
+	public sealed class Bitmap : java.lang.Object
+	{
+		readonly int width;
+		readonly int height;
+		readonly byte[] pixels;
+
+		Bitmap (int width, int height)
+		{
+			this.width = width;
+			this.height = height;
+			pixels = new byte [width * height * 4];
+		}
+
+		public static Bitmap createBitmap (int width, int height) => new Bitmap (width, height);
+
+		public int getWidth () => width;
+		public int getHeight () => height;
+
+		public bool compress (CompressFormat format, int quality, java.io.OutputStream stream)
+		{
+			var idat = new MemoryStream ();
+			using (var z = new ZLibStream (idat, CompressionLevel.Optimal, true)) {
+				for (int y = 0; y < height; y++) {
+					z.WriteByte (0);
+					z.Write (pixels, y * width * 4, width * 4);
+				}
+			}
+			var png = new MemoryStream ();
+			png.Write (new byte [] { 137, 80, 78, 71, 13, 10, 26, 10 });
+			Chunk (png, "IHDR", BigEndian (width).Concat (BigEndian (height)).Concat (new byte [] { 8, 6, 0, 0, 0 }).ToArray ());
+			Chunk (png, "IDAT", idat.ToArray ());
+			Chunk (png, "IEND", Array.Empty<byte> ());
+			stream.write (png.ToArray (), 0, (int) png.Length);
+			return true;
+		}
+
+		static void Chunk (Stream png, string type, byte[] data)
+		{
+			var body = Encoding.ASCII.GetBytes (type).Concat (data).ToArray ();
+			uint crc = 0xffffffff;
+			foreach (var b in body) {
+				crc ^= b;
+				for (int k = 0; k < 8; k++)
+					crc = (crc & 1) != 0 ? 0xedb88320 ^ (crc >> 1) : crc >> 1;
+			}
+			png.Write (BigEndian (data.Length));
+			png.Write (body);
+			png.Write (BigEndian ((int) ~crc));
+		}
+
+		static byte[] BigEndian (int value) => new [] { (byte) (value >> 24), (byte) (value >> 16), (byte) (value >> 8), (byte) value };
+
+		public sealed class CompressFormat : java.lang.Enum
+		{
+			public static readonly CompressFormat PNG = new ();
+			CompressFormat () {}
+		}
+	}
+}
+
+namespace org.json
+{
+	public class JSONObject : java.lang.Object
+	{
+		readonly JsonObject values;
+
+		public JSONObject (string json)
+		{
+			try {
+				values = JsonNode.Parse (json) as JsonObject;
+			} catch (JsonException) {
+			}
+			if (values == null)
+				throw new java.lang.Thrown (new JSONException ("Value " + json + " cannot be converted to JSONObject"));
+		}
+
+		JsonNode Value (string name) => values [name] ?? throw new java.lang.Thrown (new JSONException ("No value for " + name));
+
+		public string getString (string name) => Value (name).ToString ();
+		public double getDouble (string name) => double.Parse (Value (name).ToString (), CultureInfo.InvariantCulture);
+		public override string toString () => values.ToJsonString ();
+	}
+
+	public class JSONException : java.lang.Exception
+	{
+		public JSONException (string message) : base (message) {}
 	}
 }

@@ -50,6 +50,16 @@ namespace Java.Lang
 
 		public override string ToString () => Jvm.ToJavaString (Jvm.Get (Handle));
 
+		// Runs a call on the Java-side object; a Java throw surfaces as its managed type.
+		internal T CallJava<TJava, T> (Func<TJava, T> call)
+		{
+			try {
+				return call ((TJava) Jvm.Get (Handle));
+			} catch (java.lang.Thrown e) {
+				throw Jvm.Raise (e.Throwable);
+			}
+		}
+
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			(T) Jvm.GetObject (handle, transfer, typeof (T));
 

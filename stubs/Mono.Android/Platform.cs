@@ -84,6 +84,9 @@ namespace Android.Graphics
 	public sealed class Bitmap : Java.Lang.Object
 	{
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public int Width => CallJava ((android.graphics.Bitmap b) => b.getWidth ());
+		public int Height => CallJava ((android.graphics.Bitmap b) => b.getHeight ());
 	}
 }
 
@@ -102,6 +105,9 @@ namespace Org.Json
 	public class JSONObject : Java.Lang.Object
 	{
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public string GetString (string name) => CallJava ((org.json.JSONObject o) => o.getString (name));
+		public double GetDouble (string name) => CallJava ((org.json.JSONObject o) => o.getDouble (name));
 	}
 }
 

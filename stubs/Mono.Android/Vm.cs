@@ -205,7 +205,7 @@ namespace Android.Runtime
 			Scan ();
 			for (var t = managed; t != null; t = t.BaseType) {
 				var r = t.GetCustomAttribute<RegisterAttribute> (false);
-				if (r == null || TryClass (r.Name) is not JClass c)
+				if (r == null || TryClass (r.Name) is not { Type: not null } c)
 					continue;
 				if (c.Type == typeof (java.lang.Object) && managed != typeof (Java.Lang.Object))
 					break;
@@ -219,7 +219,7 @@ namespace Android.Runtime
 		{
 			Scan ();
 			var c = TryClass (name);
-			if (c == null)
+			if (c?.Type == null)
 				return registered.TryGetValue (name, out var types) ? StandIn (types [0]) : throw Raise (new java.lang.NoClassDefFoundError (name));
 			Method (c, "<init>", sig, false);
 			return RuntimeHelpers.GetUninitializedObject (c.Type);

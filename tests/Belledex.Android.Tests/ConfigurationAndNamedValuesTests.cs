@@ -7,7 +7,7 @@ using Xunit;
 
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
-namespace Belledex.Android.Tests
+namespace Belledex.Tests
 {
 	public class ConfigurationAndNamedValuesTests
 	{
