@@ -3,13 +3,23 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Jint;
 using Jint.Native;
 using Jint.Native.Function;
 using Jint.Runtime;
+using com.belledex.architect.services.sensors.@internal;
+using com.belledex.common;
+using com.belledex.common.@internal;
+using com.belledex.common.permission;
+using com.belledex.common.permission.@internal;
+using com.belledex.common.plugins;
 using com.belledex.common.util;
 using com.belledex.common.util.@internal;
+using com.belledex.tools.device.features;
+using Features = com.belledex.architect.ArchitectStartupConfiguration.Features;
+using PluginError = com.belledex.common.plugins.PluginManager.PluginErrorCallback;
 
 namespace com.belledex.architect
 {
@@ -23,13 +33,18 @@ namespace com.belledex.architect
 		// android.webkit.WebViewClient's error codes.
 		const int ERROR_UNKNOWN = -1;
 		const int ERROR_FILE_NOT_FOUND = -14;
-		const int CAMERA_FEATURES = ArchitectStartupConfiguration.Features.ImageTracking | ArchitectStartupConfiguration.Features.InstantTracking | ArchitectStartupConfiguration.Features.ObjectTracking;
+		const int CAMERA_FEATURES = Features.ImageTracking | Features.InstantTracking | Features.ObjectTracking;
+		const int DEVICE_NOT_SUPPORTED = 1000;
+		static readonly PermissionManager permissionManager = new PermissionManagerInternal ();
 
 		ViewState state = ViewState.undefined;
 		readonly java.util.HashSet javaScriptInterfaceListeners = new java.util.HashSet ();
 		readonly List<ArchitectWorldLoadedListener> worldLoadedListeners = new List<ArchitectWorldLoadedListener> ();
 		Engine world;
 		float cullingDistance = 50000;
+		NetworkStatus networkStatus = NetworkStatus.NONE;
+		readonly ArchitectSensorEventHandler sensorEventHandler = new ArchitectSensorEventHandler (0);
+		readonly HashSet<string> plugins = new HashSet<string> ();
 
 		public ArchitectView (android.content.Context context) : base (context) {}
 		public ArchitectView (android.content.Context context, android.util.AttributeSet attrs) : base (context) {}
@@ -41,7 +56,7 @@ namespace com.belledex.architect
 		{
 			int missing = config.getFeatures () & ~global::Android.Device.ArFeatures;
 			if (missing != 0)
-				InitFailed (new MissingFeatureException ("Features not supported by this device: " + ArchitectStartupConfiguration.Features.Names (missing)));
+				InitFailed (new MissingFeatureException ("Features not supported by this device: " + Features.Names (missing)));
 			if ((config.getFeatures () & CAMERA_FEATURES) != 0 && !global::Android.Device.CameraAvailable)
 				InitFailed (new CamNotAccessibleException ("The camera could not be opened"));
 			state = ViewState.constructed;
@@ -151,6 +166,76 @@ namespace com.belledex.architect
 			var cache = Path.Combine (context.getCacheDir (), "belledex");
 			if (Directory.Exists (cache))
 				Directory.Delete (cache, true);
+		}
+
+		public static int getSupportedFeaturesForDevice (android.content.Context context) => global::Android.Device.ArFeatures;
+		public static bool isDeviceSupported (android.content.Context context) => global::Android.Device.ArFeatures != 0;
+
+		public static MissingDeviceFeatures isDeviceSupported (android.content.Context context, int features) =>
+			new MissingDeviceFeatures (features & ~global::Android.Device.ArFeatures);
+
+		// The set's elements are features by name (GEO, IMAGE_TRACKING, ...); any other name is missing.
+		public static CallStatus isDeviceSupporting (android.content.Context context, java.util.EnumSet features)
+		{
+			var missing = features.toArray ().Select (f => ((java.lang.Enum) f).name ())
+				.Where (name => (global::Android.Device.ArFeatures & Feature (name)) == 0).ToList ();
+			if (global::Android.Device.ArFeatures != 0 && missing.Count == 0)
+				return new CallStatusInternal (null);
+			return new CallStatusInternal (new BelledexErrorInternal (DEVICE_NOT_SUPPORTED, "The device is not supported",
+				missing.Count == 0 ? "The device supports no AR feature" : "Features not supported by this device: " + string.Join (", ", missing)));
+		}
+
+		static int Feature (string name) =>
+			typeof (Features).GetFields ().Where (f => f.IsLiteral && string.Equals (f.Name, name.Replace ("_", ""), StringComparison.OrdinalIgnoreCase))
+				.Select (f => (int) f.GetValue (null)).FirstOrDefault ();
+
+		public void registerNativePlugins (string libraryName, ErrorCallback errorCallback) =>
+			RegisterNativePlugins (libraryName, libraryName, e => errorCallback.onError (e));
+
+		public void registerNativePlugins (string libraryName, PluginError pluginCallback) =>
+			RegisterNativePlugins (libraryName, libraryName, e => pluginCallback.onRegisterError (e.getCode (), e.getMessage ()));
+
+		public void registerNativePlugins (string libraryName, string pluginName, ErrorCallback errorCallback) =>
+			RegisterNativePlugins (libraryName, pluginName, e => errorCallback.onError (e));
+
+		public void registerNativePlugins (string libraryName, string pluginName, PluginError pluginCallback) =>
+			RegisterNativePlugins (libraryName, pluginName, e => pluginCallback.onRegisterError (e.getCode (), e.getMessage ()));
+
+		// A library is lib<name>.so in the context's native library folder; a registration that succeeds calls nothing back.
+		void RegisterNativePlugins (string libraryName, string identifier, Action<BelledexError> fail)
+		{
+			var library = Path.Combine (context.getApplicationInfo ().nativeLibraryDir, "lib" + libraryName + ".so");
+			var (code, message) =
+				state == ViewState.undefined || state == ViewState.initFailed || state == ViewState.onDestroy
+					? (PluginError.PLUGIN_ERROR_WRONG_LIFECYCLE_STATE, "The view is not created or already destroyed")
+				: string.IsNullOrEmpty (identifier) ? (PluginError.PLUGIN_ERROR_IDENTIFIER_INVALID, "The plugin identifier is empty")
+				: !File.Exists (library) ? (PluginError.PLUGIN_ERROR_LOADING_LIBRARY, "The library could not be loaded: " + library)
+				: !plugins.Add (identifier) ? (PluginError.PLUGIN_ERROR_PLUGIN_WITH_SAME_IDENTIFIER_ALREADY_REGISTERED, "A plugin is already registered as " + identifier)
+				: (0, null);
+			if (code != 0)
+				fail (new BelledexErrorInternal (code, message, "Native plugins " + identifier + " from lib" + libraryName + ".so"));
+		}
+
+		public static PermissionManager getPermissionManager () => permissionManager;
+
+		public void registerSensorAccuracyChangeListener (SensorAccuracyChangeListener listener) => sensorEventHandler.a (listener);
+		public void unregisterSensorAccuracyChangeListener (SensorAccuracyChangeListener listener) => sensorEventHandler.b (listener);
+
+		public NetworkStatus getNetworkStatus () => networkStatus;
+
+		public class NetworkStateReceiver : android.content.BroadcastReceiver
+		{
+			readonly ArchitectView view;
+
+			public NetworkStateReceiver (ArchitectView view) { this.view = view; }
+
+			public override void onReceive (android.content.Context context, android.content.Intent intent) =>
+				view.networkStatus = NetworkStatus.valueOf (global::Android.Device.Connectivity.ToString ().ToUpperInvariant ());
+		}
+
+		public interface SensorAccuracyChangeListener
+		{
+			void onCompassAccuracyChanged (int accuracy);
 		}
 
 		public static string getSDKVersion () => SDKBuildInformationInternal.Version;

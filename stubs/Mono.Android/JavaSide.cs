@@ -112,6 +112,8 @@ namespace java.util
 		public void clear () => items.Clear ();
 		public object[] toArray () => items.ToArray ();
 	}
+
+	public class EnumSet : HashSet {}
 }
 
 namespace java.io
@@ -149,6 +151,9 @@ namespace android.content
 		readonly string dataDir = Path.Combine (Path.GetTempPath (), "android-context-" + Guid.NewGuid ().ToString ("N"));
 
 		public string getCacheDir () => Path.Combine (dataDir, "cache");
+
+		public android.content.pm.ApplicationInfo getApplicationInfo () =>
+			new android.content.pm.ApplicationInfo { nativeLibraryDir = Directory.CreateDirectory (Path.Combine (dataDir, "lib")).FullName };
 	}
 
 	public class Intent : java.lang.Object {}
@@ -156,6 +161,14 @@ namespace android.content
 	public abstract class BroadcastReceiver : java.lang.Object
 	{
 		public abstract void onReceive (Context context, Intent intent);
+	}
+}
+
+namespace android.content.pm
+{
+	public class ApplicationInfo : java.lang.Object
+	{
+		public string nativeLibraryDir;
 	}
 }
 

@@ -10,6 +10,9 @@ namespace Android.Content
 	public abstract class Context : Java.Lang.Object
 	{
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public Android.Content.PM.ApplicationInfo ApplicationInfo =>
+			GetObject<Android.Content.PM.ApplicationInfo> (Jvm.Ref (CallJava ((android.content.Context c) => c.getApplicationInfo ())), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
@@ -33,6 +36,17 @@ namespace Android.Content
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public abstract void OnReceive (Context context, Intent intent);
+	}
+}
+
+namespace Android.Content.PM
+{
+	[Register ("android/content/pm/ApplicationInfo", DoNotGenerateAcw = true)]
+	public class ApplicationInfo : Java.Lang.Object
+	{
+		protected ApplicationInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public string NativeLibraryDir => CallJava ((android.content.pm.ApplicationInfo i) => i.nativeLibraryDir);
 	}
 }
 
@@ -129,9 +143,17 @@ namespace Java.Nio
 namespace Java.Util
 {
 	[Register ("java/util/EnumSet", DoNotGenerateAcw = true)]
-	public abstract class EnumSet : Java.Lang.Object
+	public class EnumSet : Java.Lang.Object
 	{
 		protected EnumSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public static EnumSet Of (params Java.Lang.Enum[] elements)
+		{
+			var set = new java.util.EnumSet ();
+			foreach (var e in elements)
+				set.add (Jvm.Get (e.Handle));
+			return GetObject<EnumSet> (Jvm.Ref (set), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
 

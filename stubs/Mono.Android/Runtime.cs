@@ -96,6 +96,10 @@ namespace Android.Runtime
 
 		public static void CopyArray<T> (IntPtr source, T[] destination) => Array.Copy ((Array) Jvm.Get (source), destination, destination.Length);
 
+		public static void CopyArray<T> (T[] source, IntPtr destination) => Array.Copy (source, (Array) Jvm.Get (destination), source.Length);
+
+		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
+
 		public static Array GetArray (IntPtr value, JniHandleOwnership transfer, Type elementType)
 		{
 			if (Jvm.Get (value) is not Array source)

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 
 namespace Android.Runtime
@@ -17,6 +18,7 @@ namespace Android.Runtime
 		public Type Peer;                 // the managed type that a stand-for class represents
 		public JClass Super;
 		public JClass[] Interfaces = Array.Empty<JClass> ();
+		public Type Facade;               // the interface a stand-for object implements: all of Interfaces
 		public IntPtr Handle;
 	}
 
@@ -225,23 +227,26 @@ namespace Android.Runtime
 			return RuntimeHelpers.GetUninitializedObject (c.Type);
 		}
 
+		static readonly ModuleBuilder facades = AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("StandInFacades"), AssemblyBuilderAccess.Run).DefineDynamicModule ("StandInFacades");
+
 		static object StandIn (Type managed)
 		{
 			var name = managed.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? "mono/" + managed.FullName.Replace ('.', '/').Replace ('+', '_');
-			var interfaces = managed.GetInterfaces ()
-				.Select (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name)
-				.Select (n => n == null ? null : TryClass (n)).Where (c => c != null).ToArray ();
 			JClass c;
 			lock (gate)
 				classes.TryGetValue (name, out c);
-			c ??= Define (name, null, null, interfaces, managed);
-			object o;
-			if (interfaces.Length == 0) {
-				o = new java.lang.Object ();
-			} else {
-				o = DispatchProxy.Create (interfaces [0].Type, typeof (PeerProxy));
-				((PeerProxy) o).handle = Ref (o);
+			if (c == null) {
+				var interfaces = managed.GetInterfaces ()
+					.Select (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name)
+					.Select (n => n == null ? null : TryClass (n)).Where (i => i?.Type != null).ToArray ();
+				c = Define (name, null, null, interfaces, managed);
+				lock (gate)
+					c.Facade ??= interfaces.Length < 2 ? interfaces.FirstOrDefault ()?.Type
+						: facades.DefineType ("Facade" + c.Handle, TypeAttributes.Public | TypeAttributes.Interface | TypeAttributes.Abstract, null, interfaces.Select (i => i.Type).ToArray ()).CreateType ();
 			}
+			var o = c.Facade == null ? new java.lang.Object () : DispatchProxy.Create (c.Facade, typeof (PeerProxy));
+			if (o is PeerProxy proxy)
+				proxy.handle = Ref (o);
 			lock (gate)
 				standIns [o] = c;
 			return o;
@@ -388,7 +393,9 @@ namespace Android.Runtime
 					continue;
 				var parts = r.Connector.Split (':');
 				var type = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+').Trim (), true) : m.DeclaringType;
-				return (Delegate) type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+				var getHandler = type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+					?? throw Raise (new java.lang.AbstractMethodError (r.Connector));
+				return (Delegate) getHandler.Invoke (null, null);
 			}
 			return null;
 		}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Android.Runtime;
 using Com.Belledex.Architect;
 using Com.Belledex.Common.Util.Internal;
@@ -17,11 +18,14 @@ namespace Belledex.Tests
 
 		static ArchitectStartupConfiguration Config (int features) => new ArchitectStartupConfiguration { ArFeatures = features };
 
-		static ArchitectView.ViewState StateOf (ArchitectView view)
+		// Reads a Java getter that the binding does not bind, through JNI.
+		internal static T JavaGetter<T> (Java.Lang.Object o, string name) where T : Java.Lang.Object
 		{
-			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (view.Handle), "getViewState", "()Lcom/belledex/architect/ArchitectView$ViewState;");
-			return Java.Lang.Object.GetObject<ArchitectView.ViewState> (JNIEnv.CallObjectMethod (view.Handle, id), JniHandleOwnership.TransferLocalRef);
+			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (o.Handle), name, "()L" + typeof (T).GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().Single ().Name + ";");
+			return Java.Lang.Object.GetObject<T> (JNIEnv.CallObjectMethod (o.Handle, id), JniHandleOwnership.TransferLocalRef);
 		}
+
+		static ArchitectView.ViewState StateOf (ArchitectView view) => JavaGetter<ArchitectView.ViewState> (view, "getViewState");
 
 		ArchitectView CreatedView ()
 		{
