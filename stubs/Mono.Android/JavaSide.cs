@@ -19,7 +19,6 @@ namespace java.lang
 	{
 		public virtual string toString () => Jvm.ClassOf (this).Name.Replace ('/', '.') + "@" + hashCode ().ToString ("x");
 		public virtual int hashCode () => RuntimeHelpers.GetHashCode (this);
-		public virtual bool equals (object other) => ReferenceEquals (this, other);
 	}
 
 	// A Java enum's constants are its public static fields of its own type, in declaration order.
@@ -33,20 +32,16 @@ namespace java.lang
 			?? throw new Thrown (new IllegalArgumentException ("No enum constant " + typeof (T).FullName.Replace ('+', '.') + "." + name));
 
 		public string name () => GetType ().GetFields (BindingFlags.Public | BindingFlags.Static).First (f => f.GetValue (null) == this).Name;
-		public int ordinal () => System.Array.IndexOf (GetType ().GetFields (BindingFlags.Public | BindingFlags.Static).Where (f => f.FieldType == GetType ()).Select (f => f.GetValue (null)).ToArray (), this);
 		public override string toString () => name ();
 	}
 
 	public class Throwable : Object
 	{
 		readonly string message;
-		readonly Throwable cause;
 
 		public Throwable (string message) { this.message = message; }
-		public Throwable (Throwable cause) { this.cause = cause; message = cause?.toString (); }
+		public Throwable (Throwable cause) { message = cause?.toString (); }
 
-		public virtual string getMessage () => message;
-		public Throwable getCause () => cause;
 		public override string toString () => Jvm.ClassOf (this).Name.Replace ('/', '.') + (message == null ? "" : ": " + message);
 	}
 
@@ -63,7 +58,6 @@ namespace java.lang
 	}
 
 	public class IllegalArgumentException : RuntimeException { public IllegalArgumentException (string message) : base (message) {} }
-	public class IllegalStateException : RuntimeException { public IllegalStateException (string message) : base (message) {} }
 	public class NullPointerException : RuntimeException { public NullPointerException () : base ((string) null) {} }
 	public class ClassCastException : RuntimeException { public ClassCastException (string message) : base (message) {} }
 	public class Error : Throwable { public Error (string message) : base (message) {} }
@@ -122,7 +116,6 @@ namespace java.io
 	{
 		public abstract void write (byte[] buffer, int offset, int count);
 		public virtual void flush () {}
-		public virtual void close () {}
 	}
 
 	public abstract class FileOutputStream : OutputStream {}
@@ -139,7 +132,6 @@ namespace mono.android.runtime
 
 		public override void write (byte[] buffer, int offset, int count) => stream.Write (buffer, offset, count);
 		public override void flush () => stream.Flush ();
-		public override void close () => stream.Close ();
 	}
 }
 
@@ -193,7 +185,6 @@ namespace android.view
 
 		public View (android.content.Context context) { this.context = context; }
 
-		public android.content.Context getContext () => context;
 		public int getWidth () => width;
 		public int getHeight () => height;
 	}

@@ -43,18 +43,11 @@ namespace Android.Runtime
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JValue
 	{
-		[FieldOffset (0)] bool z;
-		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
-		[FieldOffset (0)] float f;
-		[FieldOffset (0)] double d;
+		[FieldOffset (0)] int i;
 		[FieldOffset (0)] IntPtr l;
 
-		public JValue (bool value) : this () { z = value; }
 		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this (value == null ? IntPtr.Zero : value.Handle) {}
 	}
@@ -86,7 +79,6 @@ namespace Android.Runtime
 
 		public static void CallVoidMethod (IntPtr value, IntPtr method, JValue* args) => Call (value, method, args);
 		public static IntPtr CallObjectMethod (IntPtr value, IntPtr method) => Jvm.Ref (Call (value, method, null));
-		public static IntPtr CallObjectMethod (IntPtr value, IntPtr method, JValue* args) => Jvm.Ref (Call (value, method, args));
 		public static bool CallBooleanMethod (IntPtr value, IntPtr method) => (bool) Call (value, method, null);
 		public static int CallIntMethod (IntPtr value, IntPtr method) => (int) Call (value, method, null);
 

@@ -15,7 +15,6 @@ namespace Android.Runtime
 	{
 		public string Name;
 		public Type Type;                 // the Java-side type; null for a class that stands for a managed peer
-		public Type Peer;                 // the managed type that a stand-for class represents
 		public JClass Super;
 		public JClass[] Interfaces = Array.Empty<JClass> ();
 		public Type Facade;               // the interface a stand-for object implements: all of Interfaces
@@ -23,7 +22,7 @@ namespace Android.Runtime
 	}
 
 	// A Java-side object that stands for a managed peer and implements the peer's Java interfaces.
-	public class PeerProxy : DispatchProxy
+	class PeerProxy : DispatchProxy
 	{
 		internal IntPtr handle;
 
@@ -178,9 +177,9 @@ namespace Android.Runtime
 			return Define (name, t, super, t.GetInterfaces ().Where (IsJavaSide).Select (ClassFor).ToArray ());
 		}
 
-		static JClass Define (string name, Type t, JClass super, JClass[] interfaces = null, Type peer = null)
+		static JClass Define (string name, Type t, JClass super, JClass[] interfaces = null)
 		{
-			var c = new JClass { Name = name, Type = t, Peer = peer, Interfaces = interfaces ?? Array.Empty<JClass> () };
+			var c = new JClass { Name = name, Type = t, Interfaces = interfaces ?? Array.Empty<JClass> () };
 			c.Super = super ?? (t == typeof (java.lang.Object) || (t != null && t.IsInterface) ? null : ClassFor (typeof (java.lang.Object)));
 			c.Handle = Ref (c);
 			lock (gate)
@@ -239,7 +238,7 @@ namespace Android.Runtime
 				var interfaces = managed.GetInterfaces ()
 					.Select (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name)
 					.Select (n => n == null ? null : TryClass (n)).Where (i => i?.Type != null).ToArray ();
-				c = Define (name, null, null, interfaces, managed);
+				c = Define (name, null, null, interfaces);
 				lock (gate)
 					c.Facade ??= interfaces.Length < 2 ? interfaces.FirstOrDefault ()?.Type
 						: facades.DefineType ("Facade" + c.Handle, TypeAttributes.Public | TypeAttributes.Interface | TypeAttributes.Abstract, null, interfaces.Select (i => i.Type).ToArray ()).CreateType ();
@@ -318,7 +317,6 @@ namespace Android.Runtime
 			if (t == typeof (float)) return *(float*) p;
 			if (t == typeof (double)) return *(double*) p;
 			if (t == typeof (bool)) return *(byte*) p != 0;
-			if (t == typeof (byte)) return *(byte*) p;
 			var o = Get (*(IntPtr*) p);
 			if (o != null && !t.IsInstanceOfType (o))
 				throw Raise (new java.lang.ClassCastException (ClassOf (o).Name + " cannot be cast to " + Desc (t)));

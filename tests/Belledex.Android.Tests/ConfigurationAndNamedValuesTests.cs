@@ -1,7 +1,10 @@
+using System;
 using System.Linq;
 using Com.Belledex.Architect;
+using Com.Belledex.Architect.Abstraction.Video;
 using Com.Belledex.Common.Camera;
 using Com.Belledex.Common.Camera.Internal;
+using Com.Belledex.Common.Runtime.Internal;
 using Com.Belledex.Common.Util.Internal;
 using Xunit;
 
@@ -26,9 +29,24 @@ namespace Belledex.Tests
 		public void NamedValuesComeFromTheJavaEnums ()
 		{
 			Assert.Equal ("onResume", ArchitectView.ViewState.OnResume.ToString ());
+			Assert.Equal ("a", AndroidRuntimeError.A.ToString ());
 			Assert.Equal (new [] { "NONE", "MOBILE", "WIFI" }, ArchitectView.NetworkStatus.Values ().Select (v => v.ToString ()));
-			Assert.Same (ArchitectView.ViewState.OnPause, ArchitectView.ViewState.ValueOf ("onPause"));
 			Assert.Same (CameraSettings.CameraResolution.HD1280x720, CameraSettings.CameraResolution.ValueOf ("HD_1280x720"));
+
+			var enums = new (Java.Lang.Enum[] Values, Func<string, Java.Lang.Enum> ValueOf) [] {
+				(CameraSettings.Camera2SupportLevel.Values (), CameraSettings.Camera2SupportLevel.ValueOf),
+				(CameraSettings.CameraFocusMode.Values (), CameraSettings.CameraFocusMode.ValueOf),
+				(CameraSettings.CameraPosition.Values (), CameraSettings.CameraPosition.ValueOf),
+				(CameraSettings.CameraResolution.Values (), CameraSettings.CameraResolution.ValueOf),
+				(CameraSettings.TorchMode.Values (), CameraSettings.TorchMode.ValueOf),
+				(ArchitectView.ViewState.Values (), ArchitectView.ViewState.ValueOf),
+				(ArchitectView.NetworkStatus.Values (), ArchitectView.NetworkStatus.ValueOf),
+				(VideoObjectStatus.Values (), VideoObjectStatus.ValueOf),
+				(AndroidRuntimeError.Values (), AndroidRuntimeError.ValueOf),
+			};
+			foreach (var (values, valueOf) in enums)
+				foreach (var value in values)
+					Assert.Same (value, valueOf (value.ToString ()));
 
 			var unknown = Assert.ThrowsAny<Java.Lang.Throwable> (() => CameraSettings.TorchMode.ValueOf ("On"));
 			Assert.Contains ("IllegalArgumentException", unknown.Message);
