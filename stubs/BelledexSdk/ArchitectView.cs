@@ -90,7 +90,8 @@ namespace com.belledex.architect
 				worldLoadedListeners.ForEach (l => l.worldLoadFailed (ERROR_FILE_NOT_FOUND, "File not found: " + path, url));
 				return;
 			}
-			var engine = new Engine ();
+			// As in a WebView, a Java throw from the JavaScript bridge is a JavaScript error in the world.
+			var engine = new Engine (options => options.CatchClrExceptions (e => e is java.lang.Thrown));
 			engine.SetValue ("__sendJSONObject", new Action<string> (SendJSONObject));
 			try {
 				engine.Execute ("var ArchitectJavaScriptInterface = { sendJSONObject: function (o) { __sendJSONObject (JSON.stringify (o)); } };");

@@ -19,6 +19,9 @@ namespace java.lang
 	{
 		public virtual string toString () => Jvm.ClassOf (this).Name.Replace ('/', '.') + "@" + hashCode ().ToString ("x");
 		public virtual int hashCode () => RuntimeHelpers.GetHashCode (this);
+
+		// Java's string concatenation calls toString ().
+		public override string ToString () => toString ();
 	}
 
 	// A Java enum's constants are its public static fields of its own type, in declaration order.
@@ -42,6 +45,7 @@ namespace java.lang
 		public Throwable (string message) { this.message = message; }
 		public Throwable (Throwable cause) { message = cause?.toString (); }
 
+		public string getMessage () => message;
 		public override string toString () => Jvm.ClassOf (this).Name.Replace ('/', '.') + (message == null ? "" : ": " + message);
 	}
 

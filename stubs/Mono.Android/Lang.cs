@@ -73,7 +73,7 @@ namespace Java.Lang
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	// A Java throwable is a System.Exception whose message is the Java object's toString ().
+	// A Java throwable is a System.Exception whose message is the Java object's getMessage ().
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
 	public class Throwable : System.Exception, IJavaObject
 	{
@@ -91,7 +91,7 @@ namespace Java.Lang
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => _members.ManagedPeerType;
 
-		public override string Message => Jvm.ToJavaString (Jvm.Get (Handle));
+		public override string Message => (Jvm.Get (Handle) as java.lang.Throwable)?.getMessage ();
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{

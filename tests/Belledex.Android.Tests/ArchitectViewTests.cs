@@ -59,7 +59,7 @@ namespace Belledex.Tests
 			try {
 				var view = new ArchitectView (activity);
 				var missing = Assert.Throws<ArchitectView.MissingFeatureException> (() => view.OnCreate (Config (Features.Geo | Features.ObjectTracking)));
-				Assert.Contains ("ObjectTracking", missing.Message);
+				Assert.Equal ("Features not supported by this device: ObjectTracking", missing.Message);
 				Assert.Same (ArchitectView.ViewState.InitFailed, StateOf (view));
 
 				Assert.Throws<ArchitectView.CamNotAccessibleException> (() => new ArchitectView (activity).OnCreate (Config (Features.ImageTracking)));
@@ -105,6 +105,7 @@ namespace Belledex.Tests
 			view.ArchitectJavaScriptInterface += handler;
 			Assert.Single (view.ArchitectJavaScriptInterfaceListenerSet);
 			view.CallJavascript ("ArchitectJavaScriptInterface.sendJSONObject({ greeting: 'hello' })");
+			view.CallJavascript ("ArchitectJavaScriptInterface.sendJSONObject(42)");
 			view.ArchitectJavaScriptInterface -= handler;
 			view.CallJavascript ("ArchitectJavaScriptInterface.sendJSONObject({ greeting: 'again' })");
 

@@ -49,7 +49,7 @@ namespace Belledex.Tests
 					Assert.Same (value, valueOf (value.ToString ()));
 
 			var unknown = Assert.ThrowsAny<Java.Lang.Throwable> (() => CameraSettings.TorchMode.ValueOf ("On"));
-			Assert.Contains ("IllegalArgumentException", unknown.Message);
+			Assert.Equal ("No enum constant com.belledex.common.camera.CameraSettings.TorchMode.On", unknown.Message);
 		}
 
 		[Fact]
@@ -60,11 +60,11 @@ namespace Belledex.Tests
 
 			var cause = new ArchitectView.LibraryLoadFailedException ("no libarchitect.so");
 			var wrapped = new ArchitectView.MissingFeatureException (cause);
-			Assert.Contains ("no libarchitect.so", wrapped.Message);
-			Assert.Contains ("plain message", new ArchitectView.CamNotAccessibleException ("plain message").Message);
+			Assert.Equal ("com.belledex.architect.ArchitectView$LibraryLoadFailedException: no libarchitect.so", wrapped.Message);
+			Assert.Equal ("plain message", new ArchitectView.CamNotAccessibleException ("plain message").Message);
 
 			Assert.NotNull (new AndroidCamera ("0", CameraSettings.CameraPosition.Back, CameraSettings.CameraResolution.Auto));
-			Assert.NotNull (new AndroidCamera ("1", CameraSettings.CameraPosition.Front, CameraSettings.CameraResolution.SD640x480, true, CameraSettings.Camera2SupportLevel.Full));
+			Assert.Equal ("1 FRONT SD_640x480 camera2 FULL", new AndroidCamera ("1", CameraSettings.CameraPosition.Front, CameraSettings.CameraResolution.SD640x480, true, CameraSettings.Camera2SupportLevel.Full).ToString ());
 			Assert.NotNull (new BrowserActivity ());
 		}
 	}
