@@ -133,7 +133,7 @@ namespace Com.Belledex.Architect.Abstraction.Video
         void Z ();
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect.abstraction.video']/interface[@package='com.belledex.architect.abstraction.video'][@name='VideoObject']/method[@package='com.belledex.architect.abstraction.video'][@name='aa' and count(parameter)=0]"
-        [Register ("A", "()Z", "GetaaHandler:Com.Belledex.Architect.Abstraction.Video.IVideoObjectInvoker, Belledex.Android")]
+        [Register ("aa", "()Z", "GetaaHandler:Com.Belledex.Architect.Abstraction.Video.IVideoObjectInvoker, Belledex.Android")]
         bool aa ();
     }
 }
